@@ -95,7 +95,7 @@ namespace LoanCalculator
 
         private bool interestFitTerm(Interest interest)
         {
-            return Interests.InterestTerm(interest, ContactDate, MonthChargeList, InterestEffect,MonthChargeList.Count);
+            return Interests.InterestTerm(interest, ContactDate, MonthChargeList, InterestEffect,TotalTerm);
         }
     }
 }

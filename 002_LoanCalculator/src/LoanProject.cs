@@ -245,7 +245,7 @@ namespace LoanCalculator
 
         internal void RemoveAdvanceCharge(object index)
         {
-            throw new Exception("The method or operation is not implemented.");
+            advanceChargesList.RemoveAt(Convert.ToInt32(index));
         }
 
         internal void ClearResult()

@@ -209,7 +209,7 @@ namespace LoanCalculator
             this.buttonInterestCommercialSetAllDiscount.Name = "buttonInterestCommercialSetAllDiscount";
             this.buttonInterestCommercialSetAllDiscount.Size = new System.Drawing.Size(121, 21);
             this.buttonInterestCommercialSetAllDiscount.TabIndex = 27;
-            this.buttonInterestCommercialSetAllDiscount.Text = "如果要设置所有折扣，则在“设置所有折扣为”后面的文本框内填写折扣率，上浮10%，填写11，打七折，则填7，以此类推，填写后，点击“设置所有折扣为”按钮，如有需要，可以存文件。";
+            this.buttonInterestCommercialSetAllDiscount.Text = "设置所有折扣为";
             this.toolTip1.SetToolTip(this.buttonInterestCommercialSetAllDiscount, "如果要设置所有折扣，则在“设置所有折扣为”后面的文本框内填写折扣率，上浮10%，填写11，打七折，则填7，以此类推，填写后，点击“设置所有折扣为”按钮，如有需要，可以存文件。");
             this.buttonInterestCommercialSetAllDiscount.UseVisualStyleBackColor = true;
             this.buttonInterestCommercialSetAllDiscount.Click += new System.EventHandler(this.SetAllDiscount_Click);
@@ -261,7 +261,7 @@ namespace LoanCalculator
             this.buttonCommercialInterestReadFile.Name = "buttonCommercialInterestReadFile";
             this.buttonCommercialInterestReadFile.Size = new System.Drawing.Size(60, 21);
             this.buttonCommercialInterestReadFile.TabIndex = 13;
-            this.buttonCommercialInterestReadFile.Text = "程序加载时，会自动读取文件，如果修改后，想恢复数据，也可以点击读文件按钮；";
+            this.buttonCommercialInterestReadFile.Text = "读文件";
             this.buttonCommercialInterestReadFile.UseVisualStyleBackColor = true;
             this.buttonCommercialInterestReadFile.Click += new System.EventHandler(this.ReadFile_Click);
             // 
@@ -532,7 +532,7 @@ namespace LoanCalculator
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(121, 21);
             this.button1.TabIndex = 55;
-            this.button1.Text = "如果要设置所有折扣，则在“设置所有折扣为”后面的文本框内填写折扣率，上浮10%，填写11，打七折，则填7，以此类推，填写后，点击“设置所有折扣为”按钮，如有需要，可以存文件。";
+            this.button1.Text = "设置所有折扣为";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.SetAllDiscount_Click);
             // 
@@ -554,7 +554,7 @@ namespace LoanCalculator
             this.buttonProvidentFundInterestReadFile.Name = "buttonProvidentFundInterestReadFile";
             this.buttonProvidentFundInterestReadFile.Size = new System.Drawing.Size(60, 21);
             this.buttonProvidentFundInterestReadFile.TabIndex = 52;
-            this.buttonProvidentFundInterestReadFile.Text = "程序加载时，会自动读取文件，如果修改后，想恢复数据，也可以点击读文件按钮；";
+            this.buttonProvidentFundInterestReadFile.Text = "读文件";
             this.buttonProvidentFundInterestReadFile.UseVisualStyleBackColor = true;
             this.buttonProvidentFundInterestReadFile.Click += new System.EventHandler(this.ReadFile_Click);
             // 
@@ -809,7 +809,7 @@ namespace LoanCalculator
             this.buttonInterestUserDefineSetAllDiscount.Name = "buttonInterestUserDefineSetAllDiscount";
             this.buttonInterestUserDefineSetAllDiscount.Size = new System.Drawing.Size(121, 21);
             this.buttonInterestUserDefineSetAllDiscount.TabIndex = 50;
-            this.buttonInterestUserDefineSetAllDiscount.Text = "如果要设置所有折扣，则在“设置所有折扣为”后面的文本框内填写折扣率，上浮10%，填写11，打七折，则填7，以此类推，填写后，点击“设置所有折扣为”按钮，如有需要，可以存文件。";
+            this.buttonInterestUserDefineSetAllDiscount.Text = "设置所有折扣为";
             this.buttonInterestUserDefineSetAllDiscount.UseVisualStyleBackColor = true;
             this.buttonInterestUserDefineSetAllDiscount.Click += new System.EventHandler(this.SetAllDiscount_Click);
             // 

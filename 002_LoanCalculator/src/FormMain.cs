@@ -90,6 +90,7 @@ namespace LoanCalculator
             ac.ID = project.MaxAdvanceChargeID + 1;
             ac.Name = "提前还款" + ac.ID;
             ac.Index = project.AdvanceChargesList.Count;
+            // The dialog's date picker cannot show an unset date.
             ac.ContactDate = DateTime.Today;
             project.AddAdvanceCharge(ac);
             new FormAdvanceChargeInfomation(project, ac.Index).ShowDialog(this);

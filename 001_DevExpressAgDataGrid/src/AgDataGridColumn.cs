@@ -451,7 +451,7 @@ namespace DevExpress.AgDataGrid {
 		public double Width {
 			get {
 				if(width == 0) 
-					return Owner.ColumnIndent(this) + (100 < MinColumnWidth ? MinColumnWidth : 100);
+					return Owner.ColumnIndent(this) + 100 < MinColumnWidth ? MinColumnWidth : Owner.ColumnIndent(this) + 100;
 				return width + Owner.ColumnIndent(this) > MinColumnWidth || Owner.ColumnsAutoWidth ? width + Owner.ColumnIndent(this) : MinColumnWidth;
 			}
 			set {

@@ -128,11 +128,12 @@ namespace DevExpress.AgDataGrid {
 			if(CellsPanel != null) {
 				base.MeasureOverride(availableSize);
 				CellsPanel.MeasureEx(availableSize);
-				PreviewPanel.MeasureEx(availableSize);
+				if(PreviewPanel != null)
+					PreviewPanel.MeasureEx(availableSize);
 				Size cellsPanelSize = CellsPanel.DesiredSize;
-				// Height is the cells plus the preview, rounded up, e.g. 20.4 + 15.2 = 35.6
+				// Height is the cells plus the preview, if any, rounded up, e.g. 20.4 + 15.2 = 35.6
 				// becomes 36.
-				size = new Size(cellsPanelSize.Width, CellsPanel.DesiredSize.Height + PreviewPanel.DesiredSize.Height);
+				size = new Size(cellsPanelSize.Width, CellsPanel.DesiredSize.Height + (PreviewPanel != null ? PreviewPanel.DesiredSize.Height : 0));
 			}
 			else
 				size = base.MeasureOverride(availableSize);

@@ -12,7 +12,7 @@ namespace LoanCalculator
         public BasicLoan(DateTime dt)
         {
             ContactDate = dt;
-            FirstChargeDate =dt;
+            FirstChargeDate =dt.AddMonths(1);
         }
         /// <summary>
         /// 初始化

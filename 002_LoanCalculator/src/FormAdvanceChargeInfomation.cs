@@ -121,8 +121,8 @@ namespace LoanCalculator
 			}
 		}
 		/// <summary>
-		/// Rules for the year part: with a month above 1 the year is capped at 29, otherwise at 30.
-		/// For example, 30 years with 5 months resets the year to 29. An empty month skips the
+		/// Rules for the year part: with a month above 0 the year is capped at 29, otherwise at 30.
+		/// For example, 30 years with 1 month resets the year to 29. An empty month skips the
 		/// check entirely.
 		/// </summary>
 		void LoanYearAdvanceChargeTextChanged()
@@ -135,7 +135,7 @@ namespace LoanCalculator
 					
 					int accountreducedcompensationyear=Convert.ToInt32(this.comboBoxLoanYearAdvanceCharge.Text);
 					int accountreducedcompensationmonth=Convert.ToInt32(this.comboBoxLoanMonthAdvanceCharge.Text);
-					if(accountreducedcompensationmonth>1){
+					if(accountreducedcompensationmonth>0){
 						if(accountreducedcompensationyear>29){
 							MessageBox.Show(this,"不能大于29.");
 							this.comboBoxLoanYearAdvanceCharge.Text="29";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace LoanCalculator
@@ -6,10 +7,11 @@ namespace LoanCalculator
     public partial class FormInterests : Form
     {
         /// <summary>
-        /// Set by any in-memory edit (save, delete, set-all-discount). Cleared only by writing to
-        /// file or by a confirmed reload. readFromFile reloads only while it is true.
+        /// Keyed by the tab text. Set by any in-memory edit (save, delete, set-all-discount) of
+        /// that tab's table. Cleared only by writing that table to file or by a confirmed reload
+        /// of it. readFromFile reloads a tab only while its entry is true.
         /// </summary>
-        private bool isChange;
+        private Dictionary<string, bool> isChange = new Dictionary<string, bool>();
 
         public FormInterests()
         {
@@ -133,7 +135,7 @@ namespace LoanCalculator
 
                 // Only reached when no exception was thrown, so a failed parse leaves isChange as
                 // it was.
-                isChange = true;
+                isChange[flag] = true;
             }
             catch (Exception e)
             {
@@ -296,7 +298,7 @@ namespace LoanCalculator
                         break;
                 }
                 // Set even when the tab text matched no case and nothing was added.
-                isChange = true;
+                isChange[flag] = true;
                 return true;
             }
             catch (Exception e)
@@ -354,7 +356,7 @@ namespace LoanCalculator
                         break;
                 }
                 // Also set when nothing was selected and only the prompt was shown.
-                isChange = true;
+                isChange[flag] = true;
                 return true;
             }
             catch (Exception e)
@@ -367,13 +369,13 @@ namespace LoanCalculator
 
         #region 文件处理
         /// <summary>
-        /// Reload only asks, and only acts, when there are unsaved in-memory edits. With isChange
-        /// false the button does nothing at all. Button2 makes "No" the default so Enter does not
-        /// discard edits.
+        /// Reload only asks, and only acts, when the active tab has unsaved in-memory edits. With
+        /// its isChange entry false the button does nothing at all. Button2 makes "No" the
+        /// default so Enter does not discard edits.
         /// </summary>
         private void readFromFile(string flag)
         {
-            if (isChange)
+            if (isChange.ContainsKey(flag) && isChange[flag])
             {
                 DialogResult r = MessageBox.Show(this, "确认放弃当前修改，恢复到原始数据么？", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
 
@@ -384,8 +386,7 @@ namespace LoanCalculator
                         {
                             case "商业贷款利率":
                                 // Only the active tab's table is reloaded. The other two tables
-                                // keep their in-memory edits even though isChange is cleared for
-                                // the whole form.
+                                // keep their in-memory edits and their isChange entries.
                                 Interests.ReadInterests(Interests.CommercialInterest);
                                 Interests.CommercialInterest.FillListView(listViewCommercialLoanInterest, false);
                                 break;
@@ -398,9 +399,7 @@ namespace LoanCalculator
                                 Interests.UserDefineInterest.FillListView(listViewUserDefineLoanInterest, false);
                                 break;
                         }
-                        // isChange is shared by all three tabs, so clearing it here also hides
-                        // unsaved edits on the other tabs from the next reload prompt.
-                        isChange = false;
+                        isChange[flag] = false;
                         break;
                     case DialogResult.No:
                         break;
@@ -410,8 +409,8 @@ namespace LoanCalculator
         }
 
         /// <summary>
-        /// Writes only the active tab's table. It clears the shared isChange flag regardless of
-        /// unsaved edits on the other tabs. Failures from WriteInterest are not caught here.
+        /// Writes only the active tab's table and clears only its isChange entry. Failures from
+        /// WriteInterest are not caught here.
         /// </summary>
         private void saveToFile(string flag)
         {
@@ -427,7 +426,7 @@ namespace LoanCalculator
                     Interests.WriteInterest(Interests.UserDefineInterest);
                     break;
             }
-            isChange = false;
+            isChange[flag] = false;
         }
 
         private void formClose_Click(object sender, EventArgs e)

@@ -17,6 +17,7 @@ namespace LoanCalculator
         {
             InitializeComponent();
             project = new LoanProject("新建贷款项目");
+            dateTimePickerFirstCharge.Value = project.Loan.FirstChargeDate;
             this.Text = "房贷计算器 - " + project.Name;
         }
 

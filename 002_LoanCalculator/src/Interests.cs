@@ -54,17 +54,23 @@ namespace LoanCalculator
             // File layout is a row count, a column header line, then that many rows in the form
             // AddInterestValue reads.
             StreamReader sr = new StreamReader(interest.FileName, Encoding.Default);
-            string s = "";
-            s = sr.ReadLine();
-            int count = Convert.ToInt32(s);
-            interest.ColumnName = sr.ReadLine();
-            for (int i = 0; i < count; i++)
+            try
             {
-                // Rows that fail to parse are skipped without notice, so the table can end up
-                // shorter than the count.
-                interest.AddInterestValue(sr.ReadLine());
+                string s = "";
+                s = sr.ReadLine();
+                int count = Convert.ToInt32(s);
+                interest.ColumnName = sr.ReadLine();
+                for (int i = 0; i < count; i++)
+                {
+                    // Rows that fail to parse are skipped without notice, so the table can end up
+                    // shorter than the count.
+                    interest.AddInterestValue(sr.ReadLine());
+                }
             }
-            sr.Close();
+            finally
+            {
+                sr.Close();
+            }
             // Later lookups rely on rows being in ascending date order.
             interest.Sort();
         }
@@ -87,14 +93,20 @@ namespace LoanCalculator
         {
             // Overwrites the file in the same layout ReadInterests reads.
             StreamWriter sw = new StreamWriter(interest.FileName, false, Encoding.Default);
-            int count = interest.InterestValues.Count;
-            sw.WriteLine(count.ToString());
-            sw.WriteLine(interest.ColumnName);
-            for (int i = 0; i < count; i++)
+            try
             {
-                sw.WriteLine(interest.InterestValues[i].ToString());
+                int count = interest.InterestValues.Count;
+                sw.WriteLine(count.ToString());
+                sw.WriteLine(interest.ColumnName);
+                for (int i = 0; i < count; i++)
+                {
+                    sw.WriteLine(interest.InterestValues[i].ToString());
+                }
             }
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
         }
 
         public static void WriteAllInterests()
@@ -222,7 +234,6 @@ namespace LoanCalculator
                                             }
                                         }
                                     }
-                                    i++;
                                 }
                             }
                         }

@@ -147,7 +147,7 @@ namespace LoanCalculator
                     if (ac != null)
                     {
                         int nextLoanTerm = LoanTerm(ac.ContactDate);
-                        if (loanTerm == nextLoanTerm)
+                        if (loanTerm == nextLoanTerm && loanTerm != -1)
                         {
                             index = i;
                             return true;

@@ -241,9 +241,7 @@ namespace LoanCalculator
 
           Storyboard.SetTargetProperty(doubleAnimationInX, new PropertyPath("(UIElement.RenderTransform).(ScaleTransform.ScaleX)"));
           Storyboard.SetTargetProperty(doubleAnimationInY, new PropertyPath("(UIElement.RenderTransform).(ScaleTransform.ScaleY)"));
-          // The opacity path is built from the element's Name, so every animated panel needs a
-          // Name.
-          Storyboard.SetTargetProperty(doubleAnimationInOpacity, new PropertyPath(element.GetValue(NameProperty) + ".Opacity"));
+          Storyboard.SetTargetProperty(doubleAnimationInOpacity, new PropertyPath("(UIElement.Opacity)"));
 
           storyboard.Children.Add(doubleAnimationInX);
           storyboard.Children.Add(doubleAnimationInY);

@@ -65,6 +65,11 @@ namespace LoanCalculator.Tests
         [Fact]
         public void MainFormCalculatesTheBasicAndTheRepaidSchedule()
         {
+            using (FormMain form = new FormMain())
+            {
+                // A new loan's first payment is one month after its contract.
+                Assert.Equal(Find<DateTimePicker>(form, "dateTimePickerContract").Value.Date.AddMonths(1), Find<DateTimePicker>(form, "dateTimePickerFirstCharge").Value.Date);
+            }
             using (FormMain form = NewMainForm())
             {
                 Find<Button>(form, "buttonCalculate").PerformClick();

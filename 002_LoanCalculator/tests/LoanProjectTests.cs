@@ -22,6 +22,11 @@ namespace LoanCalculator.Tests
             // A disabled repayment in the same period does not count.
             project.AdvanceChargesList[2].EnableChange();
             Assert.False(project.CheckAdvanceChargeDate(out index));
+
+            // Two repayments after the last payment lie in no period, so they share none.
+            LoanTests.NewAdvanceCharge(project, new DateTime(2030, 1, 20), 1, 0);
+            LoanTests.NewAdvanceCharge(project, new DateTime(2031, 1, 20), 1, 0);
+            Assert.False(project.CheckAdvanceChargeDate(out index));
         }
 
         [Fact]

@@ -32,6 +32,13 @@ namespace LoanCalculator.Tests
             Assert.Equal(0.0655, rows[240].InterestRatio, 6);
             Assert.Equal(0.0, rows[240].LeftCapital, 2);
             Assert.Equal(1000000.0, rows[240].TotalChargeCapital, 2);
+
+            // A loan made with only its contract date pays first one month later.
+            LoanProject dated = RateTables.Project(20, ChargeType.AverageCapitalPlusInterest, MethodInterestEffect.NextMonthNewInterest);
+            dated.Loan = new BasicLoan(new DateTime(2008, 1, 10)) { MoneyText = 100, MoneyUnit = "万元", Year = 20 };
+            dated.Loan.Calculate(dated.InterestType);
+            Assert.Equal(new DateTime(2008, 2, 10), dated.Loan.MonthChargeList[1].Date);
+            Assert.Equal(6960.00, dated.Loan.MonthChargeList[1].Interest, 2);
         }
 
         [Fact]
@@ -52,6 +59,15 @@ namespace LoanCalculator.Tests
             Assert.Equal(0.0594, rows[35].InterestRatio, 6);
             Assert.Equal(0.0640, rows[36].InterestRatio, 6);
             Assert.Equal(0.0, rows[240].LeftCapital, 6);
+
+            // Rates later in the contract's own year apply from its first payment next year.
+            project.Loan.ContactDate = new DateTime(2008, 9, 20);
+            project.Loan.FirstChargeDate = new DateTime(2008, 10, 20);
+            project.Loan.Calculate(project.InterestType);
+            rows = project.Loan.MonthChargeList;
+            Assert.Equal(0.0774, rows[3].InterestRatio, 6);
+            Assert.Equal(0.0594, rows[4].InterestRatio, 6);
+            Assert.Equal(0.0640, rows[28].InterestRatio, 6);
         }
 
         [Fact]

@@ -109,7 +109,7 @@ namespace LoanCalculator
             ChargeData chargeData = new ChargeData(ContactDate);
             FirstChargeDate = PreviousCharge.Date.AddMonths(1);
 
-            Money = Convert.ToDouble(MoneyText) * moneyUnit(MoneyUnit);
+            Money = MoneyText * moneyUnit(MoneyUnit);
             TimeSpan ts = ContactDate - PreviousCharge.Date;
             // Interest from the last payment to the contract day on the repaid amount, using a
             // 30-day month and 12-month year.

@@ -20,7 +20,7 @@ namespace LoanCalculator
         public void Initial()
         {
             ChargeData chargeData = new ChargeData(ContactDate);
-            Money = Convert.ToDouble(MoneyText) * moneyUnit(MoneyUnit);
+            Money = MoneyText * moneyUnit(MoneyUnit);
             chargeData.LeftCapital = Money;
             MonthChargeList = new List<ChargeData>();
             MonthChargeList.Add(chargeData);

@@ -110,7 +110,6 @@ namespace LoanCalculator
 							this.comboBoxLoanMonthAdvanceCharge.Text="0";
 							return;
 					}
-					loanmonth=Convert.ToInt32(this.comboBoxLoanMonthAdvanceCharge.Text);
 				}
 
 			}catch(Exception ex){
@@ -147,7 +146,6 @@ namespace LoanCalculator
 							this.comboBoxLoanYearAdvanceCharge.Text="30";
 							return;
 					}
-					accountreducedcompensationyear=Convert.ToInt32(this.comboBoxLoanYearAdvanceCharge.Text);
 				}
 			}catch(Exception ex){
 				MessageBox.Show(this,ex.Message,
@@ -177,7 +175,7 @@ namespace LoanCalculator
 				lp.AdvanceChargesList[index].MoneyText=Convert.ToDouble(this.textBoxLoanMoneyAdvanceCharge.Text);
 				
 				lp.AdvanceChargesList[index].MoneyUnit=this.comboBoxMoneyUnitAdvanceCharge.Text;
-				lp.AdvanceChargesList[index].ContactDate=Convert.ToDateTime(this.dateTimePickerAdvanceChargeContract.Value);
+				lp.AdvanceChargesList[index].ContactDate=this.dateTimePickerAdvanceChargeContract.Value;
 				lp.AdvanceChargesList[index].Year=Convert.ToInt32(this.comboBoxLoanYearAdvanceCharge.Text);
 				lp.AdvanceChargesList[index].Month=Convert.ToInt32(this.comboBoxLoanMonthAdvanceCharge.Text);
 				

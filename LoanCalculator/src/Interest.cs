@@ -178,11 +178,10 @@ namespace LoanCalculator
             // Picks the column of the longest band the term exceeds. With spans 6,12,36,60,61 and
             // a 240-month term, 240 > 60 gives column 4; a 6-month term exceeds none and keeps
             // column 0.
-            int term = totalTerm;
             int ni = 0;
             for (int i = nInterest-2; i >=0;i--)
             {
-                if (term > interestDateSpan[i])
+                if (totalTerm > interestDateSpan[i])
                 {
                     ni = i+1;
                     break;

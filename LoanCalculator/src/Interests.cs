@@ -56,9 +56,7 @@ namespace LoanCalculator
             StreamReader sr = new StreamReader(interest.FileName, Encoding.Default);
             try
             {
-                string s = "";
-                s = sr.ReadLine();
-                int count = Convert.ToInt32(s);
+                int count = Convert.ToInt32(sr.ReadLine());
                 interest.ColumnName = sr.ReadLine();
                 for (int i = 0; i < count; i++)
                 {
@@ -260,8 +258,7 @@ namespace LoanCalculator
                         {
                             continue;
                         }
-                        int n = i;
-                        for (int j = n; j > 0; j--)
+                        for (int j = i; j > 0; j--)
                         {
                             if (execT != interest.InterestValues[j - 1].ExecuteTerm)
                             {

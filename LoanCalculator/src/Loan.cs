@@ -103,7 +103,6 @@ namespace LoanCalculator
         public void newPerioidCalculateAC(int startTerm, double executeInterest,int nDays)
         {
             double interest = executeInterest / 12.0d;
-            double temp = Math.Pow(1 + interest, TotalTerm - startTerm+1);
             // Capital per month is always the original principal over the whole term, even when a
             // rate change restarts from a later term.
             double monthCapital = MonthChargeList[0].LeftCapital / TotalTerm;

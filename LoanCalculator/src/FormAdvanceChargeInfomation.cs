@@ -132,16 +132,16 @@ namespace LoanCalculator
 						return;
 					}
 					
-					int accountreducedcompensationyear=Convert.ToInt32(this.comboBoxLoanYearAdvanceCharge.Text);
-					int accountreducedcompensationmonth=Convert.ToInt32(this.comboBoxLoanMonthAdvanceCharge.Text);
-					if(accountreducedcompensationmonth>0){
-						if(accountreducedcompensationyear>29){
+					int loanyear=Convert.ToInt32(this.comboBoxLoanYearAdvanceCharge.Text);
+					int loanmonth=Convert.ToInt32(this.comboBoxLoanMonthAdvanceCharge.Text);
+					if(loanmonth>0){
+						if(loanyear>29){
 							MessageBox.Show(this,"不能大于29.");
 							this.comboBoxLoanYearAdvanceCharge.Text="29";
 							return;
 						}
 					}
-					else if(accountreducedcompensationyear>30){
+					else if(loanyear>30){
 							MessageBox.Show(this,"不能大于30.");
 							this.comboBoxLoanYearAdvanceCharge.Text="30";
 							return;
@@ -163,7 +163,7 @@ namespace LoanCalculator
 		/// stops at that field, so earlier fields are already written and later ones keep their old
 		/// values.
 		/// </summary>
-		void SaveAdvancedCharge(int index)
+		void SaveAdvanceCharge(int index)
 		{
 			try{
 				if(index==-1)return;
@@ -208,7 +208,7 @@ namespace LoanCalculator
 		void buttonOk_Click(object sender, System.EventArgs e)
 		{
 			// The form closes even when saving failed, once the error message has been dismissed.
-			this.SaveAdvancedCharge(this.acIndex);
+			this.SaveAdvanceCharge(this.acIndex);
 			this.Close();
 		}
 		/// <summary>

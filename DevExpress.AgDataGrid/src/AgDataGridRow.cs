@@ -329,8 +329,7 @@ namespace DevExpress.AgDataGrid {
 			return GetTemplateChild(ElementPreviewName) as ContentControl;
 		}
 		protected virtual AgDataGridCell CreateCellControl(AgDataGridColumn column) {
-			AgDataGridCell cell = new AgDataGridCell(column, Owner, Handle);
-			return cell;
+			return new AgDataGridCell(column, Owner, Handle);
 		}
 		protected internal override void UpdateCellState(AgDataGridCell cell) {
 			cell.State = GetCellState(Owner.FocusedColumn == cell.Column, State, Owner.IsEditorShown);

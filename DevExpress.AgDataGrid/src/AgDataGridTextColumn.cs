@@ -185,7 +185,7 @@ namespace DevExpress.AgDataGrid {
                 return;
             bool revertValue = true;
             if(!((ToggleButton)sender).IsTabStop) {
-                revertValue = !Owner.ActivateEditor(this, ((AgDataGridRow)FindRow(sender)).Handle, ((ToggleButton)sender).IsChecked);
+                revertValue = !Owner.ActivateEditor(this, currentRow.Handle, ((ToggleButton)sender).IsChecked);
             }
             if(!Owner.CanStartEdit)
                 revertValue = true;
@@ -219,7 +219,7 @@ namespace DevExpress.AgDataGrid {
     }
     
     /// <summary>
-    /// Turns a bound value into an image: a byte array when the kind is Binary, a URI string when
+    /// Turns a bound value into an image: a byte array when the kind is Data, a URI string when
     /// the kind is Uri. Any other value yields null.
     /// </summary>
     public class AgDataGridImageColumnContentConverter : IValueConverter {
@@ -231,15 +231,14 @@ namespace DevExpress.AgDataGrid {
             SourceKind = sourceKind;
         }
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
-            if(SourceKind == ImageSourceKind.Binary && value is byte[]) {
+            if(SourceKind == ImageSourceKind.Data && value is byte[]) {
                 BitmapImage retVal = new BitmapImage();
                 retVal.SetSource(new MemoryStream((byte[])value));
                 return retVal;
             }
             if(SourceKind == ImageSourceKind.Uri && value is string) {
                 // The string must be an absolute URI; the Uri constructor throws on relative text.
-                BitmapImage retVal = new BitmapImage(new Uri(value as string));
-                return retVal;
+                return new BitmapImage(new Uri(value as string));
             }
             return null;
         }
